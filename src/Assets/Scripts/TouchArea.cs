@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class TouchArea : MonoBehaviour
+{
+    public RotateObject RotateInterface;
+
+    public void Touching()
+    {
+        RotateInterface.Rotate();
+    }
+}
