@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class BikeCamera : MonoBehaviour
+{
+    public Transform target;
+}

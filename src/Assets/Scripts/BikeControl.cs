@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class BikeControl : MonoBehaviour
+{
+    public float fuelInput;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class FuelController : MonoBehaviour
+{
+    public float fuelTank;
+}
