@@ -15,4 +15,5 @@ new CameraSwitch { mainCamera = main }.ClickSwitchCamera();
 new Fuel { bikeController = new BikeControl { fuelInput = 2 }, fuelController = tank }.SendMessage("FixedUpdate");
 new CrashZone().SendMessage("OnTriggerEnter", other);
 new WaterTrigger { camera = camera, navigationGame = game }.SendMessage("OnTriggerEnter", other);
+new TouchArea { RotateInterface = new RotateObject() }.Touching();
 Console.WriteLine($"main {main.activeInHierarchy}, fuel {tank.fuelTank}, crashed {game.crashed}, following {camera.target != null}");
